@@ -768,7 +768,7 @@ namespace PTtestDemo
         /// Returns true when the active port counts as done, and shows a success box only when tips
         /// is also true.
         /// </summary>
-        public bool Close_Printer(bool tips)
+        public bool Close_Printer(bool tips = false)
         {
             if(g_is_chn)
                 sendSuccess = "发送成功";
