@@ -69,7 +69,7 @@ static class UI
     }
 
     /// <summary>Clicks a button as a user does: its tab page is brought to the front first.</summary>
-    public static void Click(this Form1 form, string button)
+    public static void Press(this Form1 form, string button)
     {
         Button b = form.Get<Button>(button);
         if (b.Parent is TabPage page)
