@@ -384,15 +384,15 @@ namespace PTtestDemo
             this.groupBox_function_select.Controls.Add(this.comboBox_modechanged);
             this.groupBox_function_select.Location = new System.Drawing.Point(18, 199);
             this.groupBox_function_select.Name = "groupBox_function_select";
-            this.groupBox_function_select.Size = new System.Drawing.Size(95, 200);
+            this.groupBox_function_select.Size = new System.Drawing.Size(100, 200);
             this.groupBox_function_select.TabIndex = 3;
             this.groupBox_function_select.Text = "功能选择";
             // 
             // comboBox_modechanged
             // 
-            this.comboBox_modechanged.Location = new System.Drawing.Point(6, 20);
+            this.comboBox_modechanged.Location = new System.Drawing.Point(4, 20);
             this.comboBox_modechanged.Name = "comboBox_modechanged";
-            this.comboBox_modechanged.Size = new System.Drawing.Size(83, 21);
+            this.comboBox_modechanged.Size = new System.Drawing.Size(92, 21);
             this.comboBox_modechanged.TabIndex = 0;
             this.comboBox_modechanged.SelectedIndexChanged += new System.EventHandler(this.comboBox_modechanged_SelectedIndexChanged);
             // 
@@ -409,9 +409,9 @@ namespace PTtestDemo
             this.treeView_printertype.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
             treeNode3,
             treeNode4});
-            this.treeView_printertype.Location = new System.Drawing.Point(6, 48);
+            this.treeView_printertype.Location = new System.Drawing.Point(4, 48);
             this.treeView_printertype.Name = "treeView_printertype";
-            this.treeView_printertype.Size = new System.Drawing.Size(83, 145);
+            this.treeView_printertype.Size = new System.Drawing.Size(92, 145);
             this.treeView_printertype.TabIndex = 1;
             // 
             // groupBox_udp_setting_fm1
@@ -760,7 +760,7 @@ namespace PTtestDemo
             // 
             this.chkBoxSendOntime.Location = new System.Drawing.Point(122, 198);
             this.chkBoxSendOntime.Name = "chkBoxSendOntime";
-            this.chkBoxSendOntime.Size = new System.Drawing.Size(90, 22);
+            this.chkBoxSendOntime.Size = new System.Drawing.Size(110, 22);
             this.chkBoxSendOntime.TabIndex = 9;
             this.chkBoxSendOntime.Text = "定时发送(ms)";
             this.chkBoxSendOntime.UseVisualStyleBackColor = true;
@@ -768,16 +768,16 @@ namespace PTtestDemo
             // 
             // txtTime
             // 
-            this.txtTime.Location = new System.Drawing.Point(215, 197);
+            this.txtTime.Location = new System.Drawing.Point(235, 197);
             this.txtTime.Name = "txtTime";
-            this.txtTime.Size = new System.Drawing.Size(60, 21);
+            this.txtTime.Size = new System.Drawing.Size(50, 21);
             this.txtTime.TabIndex = 10;
             // 
             // label_txtsendnumber
             // 
-            this.label_txtsendnumber.Location = new System.Drawing.Point(285, 200);
+            this.label_txtsendnumber.Location = new System.Drawing.Point(290, 200);
             this.label_txtsendnumber.Name = "label_txtsendnumber";
-            this.label_txtsendnumber.Size = new System.Drawing.Size(120, 20);
+            this.label_txtsendnumber.Size = new System.Drawing.Size(115, 20);
             this.label_txtsendnumber.TabIndex = 11;
             this.label_txtsendnumber.Text = "字符个数：0";
             // 
@@ -1474,7 +1474,7 @@ namespace PTtestDemo
             this.textBox_zplsend.Location = new System.Drawing.Point(10, 82);
             this.textBox_zplsend.Name = "textBox_zplsend";
             this.textBox_zplsend.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            this.textBox_zplsend.Size = new System.Drawing.Size(430, 130);
+            this.textBox_zplsend.Size = new System.Drawing.Size(430, 110);
             this.textBox_zplsend.TabIndex = 13;
             // 
             // checkBox_zplhex
@@ -1532,7 +1532,7 @@ namespace PTtestDemo
             // 
             // button_printfontlist
             // 
-            this.button_printfontlist.Location = new System.Drawing.Point(10, 218);
+            this.button_printfontlist.Location = new System.Drawing.Point(10, 198);
             this.button_printfontlist.Name = "button_printfontlist";
             this.button_printfontlist.Size = new System.Drawing.Size(110, 28);
             this.button_printfontlist.TabIndex = 20;
@@ -1542,7 +1542,7 @@ namespace PTtestDemo
             // 
             // button_selectDownloadFont
             // 
-            this.button_selectDownloadFont.Location = new System.Drawing.Point(126, 218);
+            this.button_selectDownloadFont.Location = new System.Drawing.Point(126, 198);
             this.button_selectDownloadFont.Name = "button_selectDownloadFont";
             this.button_selectDownloadFont.Size = new System.Drawing.Size(110, 28);
             this.button_selectDownloadFont.TabIndex = 21;
@@ -1552,14 +1552,14 @@ namespace PTtestDemo
             // 
             // progressBar
             // 
-            this.progressBar.Location = new System.Drawing.Point(242, 222);
+            this.progressBar.Location = new System.Drawing.Point(242, 202);
             this.progressBar.Name = "progressBar";
             this.progressBar.Size = new System.Drawing.Size(200, 20);
             this.progressBar.TabIndex = 22;
             // 
             // label_Zplfontstate
             // 
-            this.label_Zplfontstate.Location = new System.Drawing.Point(450, 225);
+            this.label_Zplfontstate.Location = new System.Drawing.Point(450, 204);
             this.label_Zplfontstate.Name = "label_Zplfontstate";
             this.label_Zplfontstate.Size = new System.Drawing.Size(150, 20);
             this.label_Zplfontstate.TabIndex = 23;
@@ -1568,54 +1568,54 @@ namespace PTtestDemo
             // 
             // ck_beer
             // 
-            this.ck_beer.Location = new System.Drawing.Point(10, 254);
+            this.ck_beer.Location = new System.Drawing.Point(10, 232);
             this.ck_beer.Name = "ck_beer";
-            this.ck_beer.Size = new System.Drawing.Size(208, 22);
+            this.ck_beer.Size = new System.Drawing.Size(310, 22);
             this.ck_beer.TabIndex = 24;
             this.ck_beer.UseVisualStyleBackColor = true;
             this.ck_beer.CheckedChanged += new System.EventHandler(this.ck_beer_CheckedChanged);
             // 
             // ck_cut
             // 
-            this.ck_cut.Location = new System.Drawing.Point(222, 254);
+            this.ck_cut.Location = new System.Drawing.Point(330, 232);
             this.ck_cut.Name = "ck_cut";
-            this.ck_cut.Size = new System.Drawing.Size(208, 22);
+            this.ck_cut.Size = new System.Drawing.Size(310, 22);
             this.ck_cut.TabIndex = 25;
             this.ck_cut.UseVisualStyleBackColor = true;
             this.ck_cut.CheckedChanged += new System.EventHandler(this.ck_cut_CheckedChanged);
             // 
             // ck_ribbon_
             // 
-            this.ck_ribbon_.Location = new System.Drawing.Point(434, 254);
+            this.ck_ribbon_.Location = new System.Drawing.Point(10, 254);
             this.ck_ribbon_.Name = "ck_ribbon_";
-            this.ck_ribbon_.Size = new System.Drawing.Size(208, 22);
+            this.ck_ribbon_.Size = new System.Drawing.Size(310, 22);
             this.ck_ribbon_.TabIndex = 26;
             this.ck_ribbon_.UseVisualStyleBackColor = true;
             this.ck_ribbon_.CheckedChanged += new System.EventHandler(this.ck_ribbon__CheckedChanged);
             // 
             // ck_sensor
             // 
-            this.ck_sensor.Location = new System.Drawing.Point(10, 280);
+            this.ck_sensor.Location = new System.Drawing.Point(330, 254);
             this.ck_sensor.Name = "ck_sensor";
-            this.ck_sensor.Size = new System.Drawing.Size(208, 22);
+            this.ck_sensor.Size = new System.Drawing.Size(310, 22);
             this.ck_sensor.TabIndex = 27;
             this.ck_sensor.UseVisualStyleBackColor = true;
             this.ck_sensor.CheckedChanged += new System.EventHandler(this.ck_sensor_CheckedChanged);
             // 
             // ck_miandan
             // 
-            this.ck_miandan.Location = new System.Drawing.Point(222, 280);
+            this.ck_miandan.Location = new System.Drawing.Point(10, 276);
             this.ck_miandan.Name = "ck_miandan";
-            this.ck_miandan.Size = new System.Drawing.Size(208, 22);
+            this.ck_miandan.Size = new System.Drawing.Size(310, 22);
             this.ck_miandan.TabIndex = 28;
             this.ck_miandan.UseVisualStyleBackColor = true;
             this.ck_miandan.CheckedChanged += new System.EventHandler(this.ck_miandan_CheckedChanged);
             // 
             // ck_power_on_correct
             // 
-            this.ck_power_on_correct.Location = new System.Drawing.Point(434, 280);
+            this.ck_power_on_correct.Location = new System.Drawing.Point(330, 276);
             this.ck_power_on_correct.Name = "ck_power_on_correct";
-            this.ck_power_on_correct.Size = new System.Drawing.Size(208, 22);
+            this.ck_power_on_correct.Size = new System.Drawing.Size(310, 22);
             this.ck_power_on_correct.TabIndex = 29;
             this.ck_power_on_correct.UseVisualStyleBackColor = true;
             this.ck_power_on_correct.CheckedChanged += new System.EventHandler(this.ck_power_on_correct_CheckedChanged);
@@ -1633,7 +1633,7 @@ namespace PTtestDemo
             // 
             this.comboBox_reprint.Location = new System.Drawing.Point(72, 307);
             this.comboBox_reprint.Name = "comboBox_reprint";
-            this.comboBox_reprint.Size = new System.Drawing.Size(104, 21);
+            this.comboBox_reprint.Size = new System.Drawing.Size(165, 21);
             this.comboBox_reprint.TabIndex = 31;
             // 
             // comboBox1
@@ -1641,14 +1641,14 @@ namespace PTtestDemo
             this.comboBox1.Items.AddRange(new object[] {
             "OFF",
             "ON"});
-            this.comboBox1.Location = new System.Drawing.Point(180, 307);
+            this.comboBox1.Location = new System.Drawing.Point(375, 307);
             this.comboBox1.Name = "comboBox1";
             this.comboBox1.Size = new System.Drawing.Size(58, 21);
             this.comboBox1.TabIndex = 32;
             // 
             // label_zplPrintTest
             // 
-            this.label_zplPrintTest.Location = new System.Drawing.Point(310, 310);
+            this.label_zplPrintTest.Location = new System.Drawing.Point(310, 309);
             this.label_zplPrintTest.Name = "label_zplPrintTest";
             this.label_zplPrintTest.Size = new System.Drawing.Size(60, 20);
             this.label_zplPrintTest.TabIndex = 33;
@@ -1656,7 +1656,7 @@ namespace PTtestDemo
             // 
             // button_reprint
             // 
-            this.button_reprint.Location = new System.Drawing.Point(375, 305);
+            this.button_reprint.Location = new System.Drawing.Point(438, 305);
             this.button_reprint.Name = "button_reprint";
             this.button_reprint.Size = new System.Drawing.Size(80, 26);
             this.button_reprint.TabIndex = 34;
@@ -1666,9 +1666,9 @@ namespace PTtestDemo
             // 
             // comboBox2_printcount
             // 
-            this.comboBox2_printcount.Location = new System.Drawing.Point(460, 307);
+            this.comboBox2_printcount.Location = new System.Drawing.Point(523, 307);
             this.comboBox2_printcount.Name = "comboBox2_printcount";
-            this.comboBox2_printcount.Size = new System.Drawing.Size(100, 21);
+            this.comboBox2_printcount.Size = new System.Drawing.Size(120, 21);
             this.comboBox2_printcount.TabIndex = 35;
             // 
             // comboBox1_direction
