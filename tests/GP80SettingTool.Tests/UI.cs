@@ -182,6 +182,14 @@ sealed class Printer : IDisposable
                     f.CopyTo(m);
                     return m.ToArray();
                 }
+            long seen;
+            do
+            {
+                lock (received)
+                    seen = received.Length;
+                UI.Pump(150);
+            }
+            while (seen != received.Length);
             lock (received)
                 return received.ToArray();
         }
