@@ -182,16 +182,13 @@ sealed class Printer : IDisposable
                     f.CopyTo(m);
                     return m.ToArray();
                 }
-            long seen;
-            do
-            {
+            for (long seen = -1; ; UI.Pump(150))
                 lock (received)
+                {
+                    if (received.Length == seen)
+                        return received.ToArray();
                     seen = received.Length;
-                UI.Pump(150);
-            }
-            while (seen != received.Length);
-            lock (received)
-                return received.ToArray();
+                }
         }
     }
 
