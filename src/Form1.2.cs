@@ -144,12 +144,13 @@ namespace PTtestDemo
             string c_barcodelength;
             c_barcodelength = Convert.ToString(barcodelength);
             byte[] qr_size = Encoding.GetEncoding("GB18030").GetBytes(c_barcodelength);
-            // Convert.ToInt32 throws on an empty or non-numeric width, before the range check
-            // runs.
-            long qr_size16 = Convert.ToInt32(txtboxQRCodeWidth.Text);
+            // The width is used only in QR mode, so only there is an empty or non-numeric width
+            // refused.
+            long qr_size16;
+            long.TryParse(txtboxQRCodeWidth.Text, out qr_size16);
             // Widths above 16 are refused before anything connects. The message says "less than"
             // but 16 itself is accepted.
-            if (qr_size16 > 16)
+            if (qr_size16 > 16 || checkBoxQRMode.Checked && !byte.TryParse(txtboxQRCodeWidth.Text, out _))
             {
                 MessageBox.Show("Less than 16！", "Prompt message", MessageBoxButtons.OK, MessageBoxIcon.Information);//提示消息
             }
@@ -184,9 +185,9 @@ namespace PTtestDemo
                     // bytes. Tabs and lone LF are kept.
                     string hexCMD = txtSend.Text.Trim().Replace(" ", "").Replace("\r\n", "");
                     long barcodelength1 = Convert.ToInt32(hexCMD.Length);
-                    // Every byte needs two hex digits, so an odd count is refused and nothing is
-                    // sent.
-                    if (barcodelength1 % 2 == 0)
+                    // Every byte needs two hex digits, so an odd count or a non-hex character is
+                    // refused and nothing is sent.
+                    if (barcodelength1 % 2 == 0 && IsHexInput(hexCMD))
                     {
                         //判断字符串是不是奇数.
 
@@ -855,9 +856,8 @@ namespace PTtestDemo
 
         public static bool IsHexInput(string input)
         {
-            // Matches input ending in one or more three-character groups of A-F, a-f and a digit,
-            // such as "Aa0". Text that is only digits or only letters does not match.
-            Regex rx = new Regex(@"([A-F][a-f][0-9])+$");
+            // Matches text made only of hex digits, such as "1B40".
+            Regex rx = new Regex(@"^[0-9A-Fa-f]+$");
             return rx.IsMatch(input);
         }
 
@@ -1002,11 +1002,10 @@ namespace PTtestDemo
             label_txtsendnumber.Text = "字符个数：" + Convert.ToString(txtSend.TextLength);
 
 
-            if (txtboxcountend.Text != "")
+            int countend;
+            if (int.TryParse(txtboxcountend.Text, out countend))
             {
-                // Both texts go through Convert.ToInt32, so non-numeric text in either throws on
-                // every tick.
-                if (Convert.ToInt32(label_countNUM.Text) == Convert.ToInt32(txtboxcountend.Text))
+                if (Convert.ToInt32(label_countNUM.Text) == countend)
                 {
                     if (g_is_chn)
                     {

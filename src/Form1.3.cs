@@ -177,13 +177,14 @@ namespace PTtestDemo
                 Close_Printer();
             }
             // The timer is started even when the connection fails. Interval and copy count are
-            // parsed from the text boxes, and non-numeric input throws here, after the first send.
-            // A zero or negative interval makes the Interval setter throw.
+            // parsed from the text boxes. An interval that is not a positive number keeps the
+            // last one, and a copy count that is not a number sends no more copies.
             timer1.Enabled = true;
-            timer1.Interval = Convert.ToInt32(textBox_zplInterval.Text);
+            int interval;
+            timer1.Interval = int.TryParse(textBox_zplInterval.Text, out interval) && interval > 0 ? interval : timer1.Interval;
             // printcont1 is the repeat count the timer works from. The label text has already been
             // sent once before the timer starts.
-            printcont1 = Convert.ToInt32(textBox_zplCopies.Text);
+            int.TryParse(textBox_zplCopies.Text, out printcont1);
             timer1.Start();
         }
         private void button37_Click_1(object sender, EventArgs e)

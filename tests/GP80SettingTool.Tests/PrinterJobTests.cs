@@ -16,14 +16,15 @@ public class PrinterJobTests
     }
 
     [Theory]
-    [InlineData("LAN", 0, 54936)]
-    [InlineData("USB", 2, 950)]
-    public void SendsTextInTheChosenEncoding(string port, int encoding, int codepage)
+    [InlineData("LAN", 0, 54936, "6")]
+    [InlineData("USB", 2, 950, "")]
+    public void SendsTextInTheChosenEncoding(string port, int encoding, int codepage, string qrWidth)
     {
         using (Form1 form = Receipt("打印 test"))
         using (Printer printer = new Printer(form, port))
         {
             form.Get<ComboBox>("comboBox_encoding").SelectedIndex = encoding;
+            form.Get<TextBox>("txtboxQRCodeWidth").Text = qrWidth;
             form.Press("btnsenddata");
             Assert.Equal(Encoding.GetEncoding(codepage).GetBytes("打印 test"), printer.Bytes);
         }
@@ -32,6 +33,7 @@ public class PrinterJobTests
     [Theory]
     [InlineData("1B 40\r\n0A", "1B400A", 0)]
     [InlineData("1B4", "", 1)]
+    [InlineData("1G", "", 1)]
     public void SendsHexAndRefusesAnOddCount(string hex, string sent, int messages)
     {
         using (Form1 form = Receipt(hex))
@@ -47,6 +49,7 @@ public class PrinterJobTests
     [Theory]
     [InlineData("6", "1D286B0300314306 1D286B 0600 315030 414243 1D286B0300315130")]
     [InlineData("17", "")]
+    [InlineData("", "")]
     public void SendsAQrCodeUpToWidth16(string width, string sent)
     {
         using (Form1 form = Receipt("ABC"))
@@ -212,20 +215,22 @@ public class PrinterJobTests
         File.Delete(font);
     }
 
-    [Fact]
-    public void SendsTheLabelCopiesAtTheInterval()
+    [Theory]
+    [InlineData("3", "100", 3)]
+    [InlineData("", "x", 1)]
+    public void SendsTheLabelCopiesAtTheInterval(string copies, string interval, int sent)
     {
         using (Form1 form = Label())
         using (Printer printer = new Printer(form, "LAN"))
         {
             form.Get<TextBox>("textBox_zplsend").Text = "^XA^XZ";
-            form.Get<TextBox>("textBox_zplCopies").Text = "3";
-            form.Get<TextBox>("textBox_zplInterval").Text = "100";
+            form.Get<TextBox>("textBox_zplCopies").Text = copies;
+            form.Get<TextBox>("textBox_zplInterval").Text = interval;
             form.Press("button_zplsend");
             Timer timer = form.Get<Timer>("timer1");
             Assert.True(UI.Until(() => !timer.Enabled));
             UI.Pump(300);
-            Assert.Equal("^XA^XZ^XA^XZ^XA^XZ", Encoding.ASCII.GetString(printer.Bytes));
+            Assert.Equal(string.Concat(Enumerable.Repeat("^XA^XZ", sent)), Encoding.ASCII.GetString(printer.Bytes));
         }
     }
 

@@ -104,6 +104,7 @@ public class ScreenJobTests
             Assert.True(UI.Until(() => form.Get<Label>("label_portselect").Text == "网口" && send.Text == "网口发送(&S)"));
             form.Get<TextBox>("txtSend").Text = "abc";
             Assert.True(UI.Until(() => form.Get<Label>("label_txtsendnumber").Text == "字符个数：3"));
+            form.Get<TextBox>("txtboxcountend").Text = "x";
 
             TabControl tabs = form.Get<TabControl>("tabControl1");
             Func<bool> pro = () => form.Get<Button>("button_CommandsList").Visible && tabs.TabPages.Contains(form.Get<TabPage>("tabPage_Pro"));
@@ -156,8 +157,8 @@ public class ScreenJobTests
     [Fact]
     public void TellsHexInputAndWritesBytesAsHex()
     {
-        Assert.True(Form1.IsHexInput("Aa0"));
-        Assert.False(Form1.IsHexInput("1B40"));
+        Assert.True(Form1.IsHexInput("1B40"));
+        Assert.False(Form1.IsHexInput("1G40"));
         Assert.Equal("1B 40 ", Form1.byteToHexStr(new byte[] { 0x1B, 0x40 }));
         Assert.Equal("", Form1.byteToHexStr(null));
     }
