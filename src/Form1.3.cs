@@ -181,7 +181,8 @@ namespace PTtestDemo
             // last one, and a copy count that is not a number sends no more copies.
             timer1.Enabled = true;
             int interval;
-            timer1.Interval = int.TryParse(textBox_zplInterval.Text, out interval) && interval > 0 ? interval : timer1.Interval;
+            if (int.TryParse(textBox_zplInterval.Text, out interval) && interval > 0)
+                timer1.Interval = interval;
             // printcont1 is the repeat count the timer works from. The label text has already been
             // sent once before the timer starts.
             int.TryParse(textBox_zplCopies.Text, out printcont1);
