@@ -49,14 +49,11 @@ namespace PTtestDemo
                     if (recvData != null)
                     {
                         int count = recvData.Length; //声明一个变量，预先记录下传过来的字节数
-                        int j = 0;
                         for (int i = 0; i < count; i++)
                         {
                             // ReadByte blocks per byte, but the count was fixed from BytesToRead,
                             // so the loop ends once the buffered bytes are read.
                             recvData[i] = Convert.ToByte(serialPort1.ReadByte()); //将数据写入数据包
-                            j++;
-
                         }
                         received = recvData;
                     }
@@ -140,10 +137,7 @@ namespace PTtestDemo
             // The text is encoded before the mode is known, so in QR mode its byte length comes
             // from the chosen code page, not the character count.
             byte[] sendbuff1 = Encoding.GetEncoding(EncodingType).GetBytes(txtSend.Text);
-            long barcodelength = Convert.ToInt32(sendbuff1.Length);
-            string c_barcodelength;
-            c_barcodelength = Convert.ToString(barcodelength);
-            byte[] qr_size = Encoding.GetEncoding("GB18030").GetBytes(c_barcodelength);
+            long barcodelength = sendbuff1.Length;
             // The width is used only in QR mode, so only there is an empty or non-numeric width
             // refused.
             long qr_size16;
@@ -163,7 +157,7 @@ namespace PTtestDemo
                     byte[] qr_size_set = new byte[1];
                     // The stored-data length counts the three bytes 0x31 0x50 0x30 plus the
                     // payload. A 10-byte text gives 13.
-                    ConvertIntToByteArray((Int16)Convert.ToInt16(barcodelength + 0x03) , ref lengh_et2);
+                    ConvertIntToByteArray(Convert.ToInt16(barcodelength + 0x03) , ref lengh_et2);
                     qr_size_set[0] = Convert.ToByte(txtboxQRCodeWidth.Text);
                     // The order matters: module size (function 0x43) with its one size byte, then
                     // store data (0x50) with its length, then print (0x51). Printing before
@@ -184,7 +178,7 @@ namespace PTtestDemo
                     // Spaces and CRLF line breaks are stripped so "1B 40" and "1B40" send the same
                     // bytes. Tabs and lone LF are kept.
                     string hexCMD = txtSend.Text.Trim().Replace(" ", "").Replace("\r\n", "");
-                    long barcodelength1 = Convert.ToInt32(hexCMD.Length);
+                    long barcodelength1 = hexCMD.Length;
                     // Every byte needs two hex digits, so an odd count or a non-hex character is
                     // refused and nothing is sent.
                     if (barcodelength1 % 2 == 0 && IsHexInput(hexCMD))
@@ -307,9 +301,6 @@ namespace PTtestDemo
         /// </summary>
         private void DataSend()
         {
-            byte[] head = new byte[] { 0x1D, 0x28, 0x6B, 0x03, 0x00, 0x31, 0x51, 0x30 };
-            byte[] head_pre = new byte[] { 0x1D, 0x28, 0x6B };
-            byte[] major = new byte[] { 0x00, 0x31, 0x50, 0x30 };
             byte[] sendbuff1 = System.Text.Encoding.GetEncoding("GB18030").GetBytes(txtSend.Text);
             if (Connect_Printer())
             {
