@@ -25,11 +25,11 @@ namespace PTtestDemo
         {
             // This lists every file in the printer's E: storage. The clear command goes first so
             // the listing does not follow half-received earlier input.
-            string sendDladdata = "^XA^WDE:*.*^XZ";
+            string listFilesCmd = "^XA^WDE:*.*^XZ";
             if (Connect_Printer())
             {
                 SendData_Printer(cls);//先清空
-                SendData_Printer(sendDladdata);
+                SendData_Printer(listFilesCmd);
                 Close_Printer();
             }
             return;
@@ -52,13 +52,13 @@ namespace PTtestDemo
             //点“确定”后的操作。
             if (f.ShowDialog() == DialogResult.OK)
             {
-                string sendDladdata = "^XA^WDE:*.*^XZ";
+                string listFilesCmd = "^XA^WDE:*.*^XZ";
                 // Only the first selected file is uploaded, even though multiple selection is
                 // enabled.
                 string selectedfileName = f.FileName;
-                FileInfo counts = new FileInfo(selectedfileName);
+                FileInfo fileInfo = new FileInfo(selectedfileName);
                 font_name = Path.GetFileNameWithoutExtension(f.FileName);
-                file_len = counts.Length.ToString();
+                file_len = fileInfo.Length.ToString();
 
                 //字节流形式，依次读取二进制
                 byte[] bytesToSend = File.ReadAllBytes(selectedfileName);
@@ -102,7 +102,7 @@ namespace PTtestDemo
                     // button is sent, so the printer reports its stored files including the new
                     // one.
                     SendData_Printer(cls);//先清空
-                    SendData_Printer(sendDladdata);
+                    SendData_Printer(listFilesCmd);
                     Close_Printer();
                 }
             }

@@ -116,7 +116,7 @@ namespace PTtestDemo
         {
             // The GS ( k print-QR command. It is sent last, after the size and data have been
             // stored.
-            byte[] head = new byte[] { 0x1D, 0x28, 0x6B, 0x03, 0x00, 0x31, 0x51, 0x30 };
+            byte[] qr_print = new byte[] { 0x1D, 0x28, 0x6B, 0x03, 0x00, 0x31, 0x51, 0x30 };
             byte[] qr_size_prefix = new byte[] { 0x1D, 0x28, 0x6B };
             // Any index outside 0 to 3 keeps whatever EncodingType was set before.
             switch (comboBox_encoding.SelectedIndex)
@@ -140,11 +140,11 @@ namespace PTtestDemo
             long barcodelength = sendbuff1.Length;
             // The width is used only in QR mode, so only there is an empty or non-numeric width
             // refused.
-            long qr_size16;
-            long.TryParse(txtboxQRCodeWidth.Text, out qr_size16);
+            long qr_width;
+            long.TryParse(txtboxQRCodeWidth.Text, out qr_width);
             // Widths above 16 are refused before anything connects. The message says "less than"
             // but 16 itself is accepted.
-            if (qr_size16 > 16 || checkBoxQRMode.Checked && !byte.TryParse(txtboxQRCodeWidth.Text, out _))
+            if (qr_width > 16 || checkBoxQRMode.Checked && !byte.TryParse(txtboxQRCodeWidth.Text, out _))
             {
                 MessageBox.Show("Less than 16！", "Prompt message", MessageBoxButtons.OK, MessageBoxIcon.Information);//提示消息
             }
@@ -153,11 +153,11 @@ namespace PTtestDemo
                 if (checkBoxQRMode.Checked)
                 {
                     byte[] qr_setsize = { 0x1D, 0x28, 0x6B, 0x03, 0x00, 0x31, 0x43 };
-                    byte[] lengh_et2 = new byte[2];
+                    byte[] qr_data_length = new byte[2];
                     byte[] qr_size_set = new byte[1];
                     // The stored-data length counts the three bytes 0x31 0x50 0x30 plus the
                     // payload. A 10-byte text gives 13.
-                    ConvertIntToByteArray(Convert.ToInt16(barcodelength + 0x03) , ref lengh_et2);
+                    ConvertIntToByteArray(Convert.ToInt16(barcodelength + 0x03) , ref qr_data_length);
                     qr_size_set[0] = Convert.ToByte(txtboxQRCodeWidth.Text);
                     // The order matters: module size (function 0x43) with its one size byte, then
                     // store data (0x50) with its length, then print (0x51). Printing before
@@ -167,10 +167,10 @@ namespace PTtestDemo
                     // The GS ( k prefix is sent alone so the two length bytes can follow it before
                     // the function bytes.
                     SendData_Printer(qr_size_prefix);
-                    SendData_Printer(lengh_et2);
+                    SendData_Printer(qr_data_length);
                     SendData_Printer(new byte[] { 0x31, 0x50, 0x30 });
                     SendData_Printer(sendbuff1);
-                    SendData_Printer(head);
+                    SendData_Printer(qr_print);
 
                 }
                 else if(checkBoxHex.Checked)
@@ -178,10 +178,10 @@ namespace PTtestDemo
                     // Spaces and CRLF line breaks are stripped so "1B 40" and "1B40" send the same
                     // bytes. Tabs and lone LF are kept.
                     string hexCMD = txtSend.Text.Trim().Replace(" ", "").Replace("\r\n", "");
-                    long barcodelength1 = hexCMD.Length;
+                    long hexlength = hexCMD.Length;
                     // Every byte needs two hex digits, so an odd count or a non-hex character is
                     // refused and nothing is sent.
-                    if (barcodelength1 % 2 == 0 && IsHexInput(hexCMD))
+                    if (hexlength % 2 == 0 && IsHexInput(hexCMD))
                     {
                         //判断字符串是不是奇数.
 
@@ -580,7 +580,7 @@ namespace PTtestDemo
         {
             // The two commands differ only in the last byte, 0x33 or 0x55. This pair of values is
             // also used by the LAN, QR and USB-serial settings.
-            byte[] set_LAN_9800 = new byte[] { 0x1F, 0x1B, 0x1F, 0x9D, 0x11, 0x12, 0x13, 0x01, 0x02, 0x03, 0x33 };
+            byte[] set_LAN_9600 = new byte[] { 0x1F, 0x1B, 0x1F, 0x9D, 0x11, 0x12, 0x13, 0x01, 0x02, 0x03, 0x33 };
             byte[] set_LAN_115200 = new byte[] { 0x1F, 0x1B, 0x1F, 0x9D, 0x11, 0x12, 0x13, 0x01, 0x02, 0x03, 0x55 };
 
             if (Connect_Printer())
@@ -589,7 +589,7 @@ namespace PTtestDemo
                 switch (comboBox_LANSpeed.SelectedIndex)
                 {
                     case 0:
-                        SendData_Printer(set_LAN_9800);
+                        SendData_Printer(set_LAN_9600);
                         break;
                     case 1:
                         SendData_Printer(set_LAN_115200);
@@ -928,9 +928,9 @@ namespace PTtestDemo
                 is_receipt = true;
             // These are the primary screen's pixel dimensions, shown as height x width despite the
             // DPI label.
-            int dpiH = Screen.PrimaryScreen.Bounds.Height;//高
-            int dpiW = Screen.PrimaryScreen.Bounds.Width;//宽
-            label_test.Text = "DPI= "+ dpiH.ToString() + " x "+dpiW.ToString();
+            int screenH = Screen.PrimaryScreen.Bounds.Height;//高
+            int screenW = Screen.PrimaryScreen.Bounds.Width;//宽
+            label_test.Text = "DPI= "+ screenH.ToString() + " x "+screenW.ToString();
 
             if (radioButton_COM.Checked)
                 port_select_fm1("串口");
@@ -1157,18 +1157,18 @@ namespace PTtestDemo
         #region - - - 【打印方向设置】 - - -
         private void button49_Click(object sender, EventArgs e)
         {
-            byte[] setpagelike = new byte[] { 0x1F, 0x1B, 0x1F, 0x92, 0x10, 0x11, 0x12, 0x15, 0x16, 0x17, 0x55 };
-            byte[] setpagepor = new byte[] { 0x1F, 0x1B, 0x1F, 0x92, 0x10, 0x11, 0x12, 0x15, 0x16, 0x17, 0x33 };
+            byte[] set_direction_forward = new byte[] { 0x1F, 0x1B, 0x1F, 0x92, 0x10, 0x11, 0x12, 0x15, 0x16, 0x17, 0x55 };
+            byte[] set_direction_backward = new byte[] { 0x1F, 0x1B, 0x1F, 0x92, 0x10, 0x11, 0x12, 0x15, 0x16, 0x17, 0x33 };
 
             if (Connect_Printer())
             {
                 switch (comboBox_PrintDirection.SelectedIndex)
                 {
                     case 0:
-                        SendData_Printer(setpagelike);
+                        SendData_Printer(set_direction_forward);
                         break;
                     case 1:
-                        SendData_Printer(setpagepor);
+                        SendData_Printer(set_direction_backward);
                         break;
                 }
                 Close_Printer();
