@@ -155,12 +155,12 @@ namespace PTtestDemo
             this.button_selectDownloadFont = new System.Windows.Forms.Button();
             this.progressBar = new System.Windows.Forms.ProgressBar();
             this.label_Zplfontstate = new System.Windows.Forms.Label();
-            this.ck_beer = new System.Windows.Forms.CheckBox();
-            this.ck_cut = new System.Windows.Forms.CheckBox();
-            this.ck_ribbon_ = new System.Windows.Forms.CheckBox();
-            this.ck_sensor = new System.Windows.Forms.CheckBox();
+            this.ck_beeper = new System.Windows.Forms.CheckBox();
+            this.ck_ribbon_error = new System.Windows.Forms.CheckBox();
+            this.ck_sensor_sensitivity = new System.Windows.Forms.CheckBox();
+            this.ck_power_on_test = new System.Windows.Forms.CheckBox();
             this.ck_miandan = new System.Windows.Forms.CheckBox();
-            this.ck_power_on_correct = new System.Windows.Forms.CheckBox();
+            this.ck_thermal_density = new System.Windows.Forms.CheckBox();
             this.label106 = new System.Windows.Forms.Label();
             this.comboBox_reprint = new System.Windows.Forms.ComboBox();
             this.comboBox1 = new System.Windows.Forms.ComboBox();
@@ -1312,12 +1312,12 @@ namespace PTtestDemo
             this.tspl_basic_set.Controls.Add(this.comboBox1);
             this.tspl_basic_set.Controls.Add(this.comboBox_reprint);
             this.tspl_basic_set.Controls.Add(this.label106);
-            this.tspl_basic_set.Controls.Add(this.ck_power_on_correct);
+            this.tspl_basic_set.Controls.Add(this.ck_thermal_density);
             this.tspl_basic_set.Controls.Add(this.ck_miandan);
-            this.tspl_basic_set.Controls.Add(this.ck_sensor);
-            this.tspl_basic_set.Controls.Add(this.ck_ribbon_);
-            this.tspl_basic_set.Controls.Add(this.ck_cut);
-            this.tspl_basic_set.Controls.Add(this.ck_beer);
+            this.tspl_basic_set.Controls.Add(this.ck_power_on_test);
+            this.tspl_basic_set.Controls.Add(this.ck_sensor_sensitivity);
+            this.tspl_basic_set.Controls.Add(this.ck_ribbon_error);
+            this.tspl_basic_set.Controls.Add(this.ck_beeper);
             this.tspl_basic_set.Controls.Add(this.label_Zplfontstate);
             this.tspl_basic_set.Controls.Add(this.progressBar);
             this.tspl_basic_set.Controls.Add(this.button_selectDownloadFont);
@@ -1566,41 +1566,41 @@ namespace PTtestDemo
             this.label_Zplfontstate.Text = "下载完成";
             this.label_Zplfontstate.Visible = false;
             // 
-            // ck_beer
+            // ck_beeper
             // 
-            this.ck_beer.Location = new System.Drawing.Point(10, 232);
-            this.ck_beer.Name = "ck_beer";
-            this.ck_beer.Size = new System.Drawing.Size(310, 22);
-            this.ck_beer.TabIndex = 24;
-            this.ck_beer.UseVisualStyleBackColor = true;
-            this.ck_beer.CheckedChanged += new System.EventHandler(this.ck_beer_CheckedChanged);
+            this.ck_beeper.Location = new System.Drawing.Point(10, 232);
+            this.ck_beeper.Name = "ck_beeper";
+            this.ck_beeper.Size = new System.Drawing.Size(310, 22);
+            this.ck_beeper.TabIndex = 24;
+            this.ck_beeper.UseVisualStyleBackColor = true;
+            this.ck_beeper.CheckedChanged += new System.EventHandler(this.ck_beeper_CheckedChanged);
             // 
-            // ck_cut
+            // ck_ribbon_error
             // 
-            this.ck_cut.Location = new System.Drawing.Point(330, 232);
-            this.ck_cut.Name = "ck_cut";
-            this.ck_cut.Size = new System.Drawing.Size(310, 22);
-            this.ck_cut.TabIndex = 25;
-            this.ck_cut.UseVisualStyleBackColor = true;
-            this.ck_cut.CheckedChanged += new System.EventHandler(this.ck_cut_CheckedChanged);
+            this.ck_ribbon_error.Location = new System.Drawing.Point(330, 232);
+            this.ck_ribbon_error.Name = "ck_ribbon_error";
+            this.ck_ribbon_error.Size = new System.Drawing.Size(310, 22);
+            this.ck_ribbon_error.TabIndex = 25;
+            this.ck_ribbon_error.UseVisualStyleBackColor = true;
+            this.ck_ribbon_error.CheckedChanged += new System.EventHandler(this.ck_ribbon_error_CheckedChanged);
             // 
-            // ck_ribbon_
+            // ck_sensor_sensitivity
             // 
-            this.ck_ribbon_.Location = new System.Drawing.Point(10, 254);
-            this.ck_ribbon_.Name = "ck_ribbon_";
-            this.ck_ribbon_.Size = new System.Drawing.Size(310, 22);
-            this.ck_ribbon_.TabIndex = 26;
-            this.ck_ribbon_.UseVisualStyleBackColor = true;
-            this.ck_ribbon_.CheckedChanged += new System.EventHandler(this.ck_ribbon__CheckedChanged);
+            this.ck_sensor_sensitivity.Location = new System.Drawing.Point(10, 254);
+            this.ck_sensor_sensitivity.Name = "ck_sensor_sensitivity";
+            this.ck_sensor_sensitivity.Size = new System.Drawing.Size(310, 22);
+            this.ck_sensor_sensitivity.TabIndex = 26;
+            this.ck_sensor_sensitivity.UseVisualStyleBackColor = true;
+            this.ck_sensor_sensitivity.CheckedChanged += new System.EventHandler(this.ck_sensor_sensitivity_CheckedChanged);
             // 
-            // ck_sensor
+            // ck_power_on_test
             // 
-            this.ck_sensor.Location = new System.Drawing.Point(330, 254);
-            this.ck_sensor.Name = "ck_sensor";
-            this.ck_sensor.Size = new System.Drawing.Size(310, 22);
-            this.ck_sensor.TabIndex = 27;
-            this.ck_sensor.UseVisualStyleBackColor = true;
-            this.ck_sensor.CheckedChanged += new System.EventHandler(this.ck_sensor_CheckedChanged);
+            this.ck_power_on_test.Location = new System.Drawing.Point(330, 254);
+            this.ck_power_on_test.Name = "ck_power_on_test";
+            this.ck_power_on_test.Size = new System.Drawing.Size(310, 22);
+            this.ck_power_on_test.TabIndex = 27;
+            this.ck_power_on_test.UseVisualStyleBackColor = true;
+            this.ck_power_on_test.CheckedChanged += new System.EventHandler(this.ck_power_on_test_CheckedChanged);
             // 
             // ck_miandan
             // 
@@ -1611,14 +1611,14 @@ namespace PTtestDemo
             this.ck_miandan.UseVisualStyleBackColor = true;
             this.ck_miandan.CheckedChanged += new System.EventHandler(this.ck_miandan_CheckedChanged);
             // 
-            // ck_power_on_correct
+            // ck_thermal_density
             // 
-            this.ck_power_on_correct.Location = new System.Drawing.Point(330, 276);
-            this.ck_power_on_correct.Name = "ck_power_on_correct";
-            this.ck_power_on_correct.Size = new System.Drawing.Size(310, 22);
-            this.ck_power_on_correct.TabIndex = 29;
-            this.ck_power_on_correct.UseVisualStyleBackColor = true;
-            this.ck_power_on_correct.CheckedChanged += new System.EventHandler(this.ck_power_on_correct_CheckedChanged);
+            this.ck_thermal_density.Location = new System.Drawing.Point(330, 276);
+            this.ck_thermal_density.Name = "ck_thermal_density";
+            this.ck_thermal_density.Size = new System.Drawing.Size(310, 22);
+            this.ck_thermal_density.TabIndex = 29;
+            this.ck_thermal_density.UseVisualStyleBackColor = true;
+            this.ck_thermal_density.CheckedChanged += new System.EventHandler(this.ck_thermal_density_CheckedChanged);
             // 
             // label106
             // 
@@ -2096,12 +2096,12 @@ namespace PTtestDemo
         private System.Windows.Forms.Button button_selectDownloadFont;
         private System.Windows.Forms.ProgressBar progressBar;
         private System.Windows.Forms.Label label_Zplfontstate;
-        private System.Windows.Forms.CheckBox ck_beer;
-        private System.Windows.Forms.CheckBox ck_cut;
-        private System.Windows.Forms.CheckBox ck_ribbon_;
-        private System.Windows.Forms.CheckBox ck_sensor;
+        private System.Windows.Forms.CheckBox ck_beeper;
+        private System.Windows.Forms.CheckBox ck_ribbon_error;
+        private System.Windows.Forms.CheckBox ck_sensor_sensitivity;
+        private System.Windows.Forms.CheckBox ck_power_on_test;
         private System.Windows.Forms.CheckBox ck_miandan;
-        private System.Windows.Forms.CheckBox ck_power_on_correct;
+        private System.Windows.Forms.CheckBox ck_thermal_density;
         private System.Windows.Forms.Label label106;
         private System.Windows.Forms.ComboBox comboBox_reprint;
         private System.Windows.Forms.ComboBox comboBox1;

@@ -209,93 +209,93 @@ namespace PTtestDemo
             }
             return;
         }
-        private void ck_beer_CheckedChanged(object sender, EventArgs e)
+        private void ck_beeper_CheckedChanged(object sender, EventArgs e)
         {
-            if (ck_beer.Checked)
+            if (ck_beeper.Checked)
             {
                 if (g_is_chn)
-                    ck_beer.Text = "蜂鸣器：开启";
+                    ck_beeper.Text = "蜂鸣器：开启";
                 else if (g_is_eng)
-                    ck_beer.Text = "BEEPER:ENABLED";                
+                    ck_beeper.Text = "BEEPER:ENABLED";                
             }
             else
             {
                 if (g_is_chn)
-                    ck_beer.Text = "蜂鸣器：关闭";
+                    ck_beeper.Text = "蜂鸣器：关闭";
                 else if (g_is_eng)
-                    ck_beer.Text = "BEEPER:DISABLED";
+                    ck_beeper.Text = "BEEPER:DISABLED";
             }
         }
 
-        private void ck_cut_CheckedChanged(object sender, EventArgs e)
+        private void ck_ribbon_error_CheckedChanged(object sender, EventArgs e)
         {
-            if (ck_cut.Checked)
+            if (ck_ribbon_error.Checked)
             {
                 if (g_is_chn)
-                    ck_cut.Text = "碳带错误检测：开启";
+                    ck_ribbon_error.Text = "碳带错误检测：开启";
                 else if (g_is_eng)
-                    ck_cut.Text = "RIBBON ERROR DETECT:ENABLED";
+                    ck_ribbon_error.Text = "RIBBON ERROR DETECT:ENABLED";
             }
             else
             {
                 if (g_is_chn)
-                    ck_cut.Text = "碳带错误检测：关闭";
+                    ck_ribbon_error.Text = "碳带错误检测：关闭";
                 else if (g_is_eng)
-                    ck_cut.Text = "RIBBON ERROR DETECT:DISABLED";
+                    ck_ribbon_error.Text = "RIBBON ERROR DETECT:DISABLED";
             }
         }
 
-        private void ck_ribbon__CheckedChanged(object sender, EventArgs e)
+        private void ck_sensor_sensitivity_CheckedChanged(object sender, EventArgs e)
         {
-            if (ck_ribbon_.Checked)
+            if (ck_sensor_sensitivity.Checked)
             {
                 if (g_is_chn)
-                    ck_ribbon_.Text = "传感器灵敏度：高";
+                    ck_sensor_sensitivity.Text = "传感器灵敏度：高";
                 else if (g_is_eng)
-                    ck_ribbon_.Text = "GAP SENSOR SENSITIVITY:HIGH";
+                    ck_sensor_sensitivity.Text = "GAP SENSOR SENSITIVITY:HIGH";
             }
             else 
             {
                 if (g_is_chn)
-                    ck_ribbon_.Text = "传感器灵敏度：正常";
+                    ck_sensor_sensitivity.Text = "传感器灵敏度：正常";
                 else if (g_is_eng)
-                    ck_ribbon_.Text = "GAP SENSOR SENSITIVITY:NORMAL";
+                    ck_sensor_sensitivity.Text = "GAP SENSOR SENSITIVITY:NORMAL";
             }
         }
 
-        private void ck_sensor_CheckedChanged(object sender, EventArgs e)
+        private void ck_power_on_test_CheckedChanged(object sender, EventArgs e)
         {
-            if (ck_sensor.Checked)
+            if (ck_power_on_test.Checked)
             {
                 if (g_is_chn)
-                    ck_sensor.Text = "开机定位标签：开启";
+                    ck_power_on_test.Text = "开机定位标签：开启";
                 else if (g_is_eng)
-                    ck_sensor.Text = "POWER ON TEST PAPER:ENABLED";
+                    ck_power_on_test.Text = "POWER ON TEST PAPER:ENABLED";
             }
             else
             {
                 if (g_is_chn)
-                    ck_sensor.Text = "开机定位标签：关闭";
+                    ck_power_on_test.Text = "开机定位标签：关闭";
                 else if (g_is_eng)
-                    ck_sensor.Text = "POWER ON TEST PAPER:DISABLED";
+                    ck_power_on_test.Text = "POWER ON TEST PAPER:DISABLED";
             }
         }
 
-        private void ck_power_on_correct_CheckedChanged(object sender, EventArgs e)
+        private void ck_thermal_density_CheckedChanged(object sender, EventArgs e)
         {
-            if (ck_power_on_correct.Checked)
+            if (ck_thermal_density.Checked)
             {
                 if (g_is_chn)
-                    ck_power_on_correct.Text = "热敏模式加浓：开启";
+                    ck_thermal_density.Text = "热敏模式加浓：开启";
                 else if (g_is_eng)
-                    ck_power_on_correct.Text = "THERMAL DENSITY MODE:ENABLED";
+                    ck_thermal_density.Text = "THERMAL DENSITY MODE:ENABLED";
             }
             else
             {
                 if (g_is_chn)
-                    ck_power_on_correct.Text = "热敏模式加浓：关闭";
+                    ck_thermal_density.Text = "热敏模式加浓：关闭";
                 else if (g_is_eng)
-                    ck_power_on_correct.Text = "THERMAL DENSITY MODE:DISABLED";
+                    ck_thermal_density.Text = "THERMAL DENSITY MODE:DISABLED";
             }
         }
         private void ck_miandan_CheckedChanged(object sender, EventArgs e)
@@ -427,62 +427,62 @@ namespace PTtestDemo
 
             if (g_is_chn)
             {
-                if (ck_beer.Checked)
-                    ck_beer.Text = "蜂鸣器：开启";
+                if (ck_beeper.Checked)
+                    ck_beeper.Text = "蜂鸣器：开启";
                 else
-                    ck_beer.Text = "蜂鸣器：关闭";
+                    ck_beeper.Text = "蜂鸣器：关闭";
             }
             else if (g_is_eng)
             {
-                if (ck_beer.Checked)
-                    ck_beer.Text = "BEEPER:ENABLED";
+                if (ck_beeper.Checked)
+                    ck_beeper.Text = "BEEPER:ENABLED";
                 else
-                    ck_beer.Text = "BEEPER:DISABLED";
+                    ck_beeper.Text = "BEEPER:DISABLED";
             }
 
             if (g_is_chn)
             {
-                if (ck_cut.Checked)
-                    ck_cut.Text = "碳带错误检测：开启";
+                if (ck_ribbon_error.Checked)
+                    ck_ribbon_error.Text = "碳带错误检测：开启";
                 else
-                    ck_cut.Text = "碳带错误检测：关闭";
+                    ck_ribbon_error.Text = "碳带错误检测：关闭";
             }
             else if (g_is_eng)
             {
-                if (ck_cut.Checked)
-                    ck_cut.Text = "RIBBON ERROR DETECT:ENABLED";
+                if (ck_ribbon_error.Checked)
+                    ck_ribbon_error.Text = "RIBBON ERROR DETECT:ENABLED";
                 else
-                    ck_cut.Text = "RIBBON ERROR DETECT:DISABLED";
+                    ck_ribbon_error.Text = "RIBBON ERROR DETECT:DISABLED";
             }
 
             if (g_is_chn)
             {
-                if (ck_ribbon_.Checked)
-                    ck_ribbon_.Text = "传感器灵敏度：高";
+                if (ck_sensor_sensitivity.Checked)
+                    ck_sensor_sensitivity.Text = "传感器灵敏度：高";
                 else
-                    ck_ribbon_.Text = "传感器灵敏度：正常";
+                    ck_sensor_sensitivity.Text = "传感器灵敏度：正常";
             }
             else if (g_is_eng)
             {
-                if (ck_ribbon_.Checked)
-                    ck_ribbon_.Text = "GAP SENSOR SENSITIVITY:HIGH";
+                if (ck_sensor_sensitivity.Checked)
+                    ck_sensor_sensitivity.Text = "GAP SENSOR SENSITIVITY:HIGH";
                 else
-                    ck_ribbon_.Text = "GAP SENSOR SENSITIVITY:NORMAL";
+                    ck_sensor_sensitivity.Text = "GAP SENSOR SENSITIVITY:NORMAL";
             }
 
             if (g_is_chn)
             {
-                if (ck_sensor.Checked)
-                    ck_sensor.Text = "开机定位标签：开启";
+                if (ck_power_on_test.Checked)
+                    ck_power_on_test.Text = "开机定位标签：开启";
                 else
-                    ck_sensor.Text = "开机定位标签：关闭";
+                    ck_power_on_test.Text = "开机定位标签：关闭";
             }
             else if (g_is_eng)
             {
-                if (ck_sensor.Checked)
-                    ck_sensor.Text = "POWER ON TEST PAPER:ENABLED";
+                if (ck_power_on_test.Checked)
+                    ck_power_on_test.Text = "POWER ON TEST PAPER:ENABLED";
                 else
-                    ck_sensor.Text = "POWER ON TEST PAPER:DISABLED";
+                    ck_power_on_test.Text = "POWER ON TEST PAPER:DISABLED";
             }
 
             if (g_is_chn)
@@ -502,17 +502,17 @@ namespace PTtestDemo
 
             if (g_is_chn)
             {
-                if (ck_power_on_correct.Checked)
-                    ck_power_on_correct.Text = "热敏模式加浓：开启";
+                if (ck_thermal_density.Checked)
+                    ck_thermal_density.Text = "热敏模式加浓：开启";
                 else
-                    ck_power_on_correct.Text = "热敏模式加浓：关闭";
+                    ck_thermal_density.Text = "热敏模式加浓：关闭";
             }
             else if (g_is_eng)
             {
-                if (ck_power_on_correct.Checked)
-                    ck_power_on_correct.Text = "THERMAL DENSITY MODE:ENABLED";
+                if (ck_thermal_density.Checked)
+                    ck_thermal_density.Text = "THERMAL DENSITY MODE:ENABLED";
                 else
-                    ck_power_on_correct.Text = "THERMAL DENSITY MODE:DISABLED";
+                    ck_thermal_density.Text = "THERMAL DENSITY MODE:DISABLED";
             }
         }
         private void label106_MouseHover(object sender, EventArgs e)

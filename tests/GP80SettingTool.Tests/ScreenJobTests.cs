@@ -82,8 +82,8 @@ public class ScreenJobTests
     {
         using (Form1 form = UI.Open(culture))
         {
-            form.Get<CheckBox>("ck_beer").Checked = true;
-            Assert.Equal(beeper, form.Get<CheckBox>("ck_beer").Text);
+            form.Get<CheckBox>("ck_beeper").Checked = true;
+            Assert.Equal(beeper, form.Get<CheckBox>("ck_beeper").Text);
             form.Get<CheckBox>("checkBox_DIP1").Checked = true;
             form.Get<CheckBox>("ck_miandan").Text = "";
             Assert.True(UI.Until(() => form.Get<CheckBox>("checkBox_DIP1").Text == dip1));
